@@ -1,0 +1,5 @@
+namespace Applications {
+    
+    internal class Form1 : global::System.Windows.Forms.Form {
+    }
+}
