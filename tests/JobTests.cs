@@ -1,9 +1,11 @@
 using System;
+using System.Globalization;
 using System.Security.Principal;
 using System.Threading;
 using AppHost;
 using Applications;
 using Applications.My;
+using ResourceAccess;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -71,6 +73,11 @@ namespace Security.Tests {
             Assert.True(MySettingsProperty.Settings.IsSynchronized);
             MySettingsProperty.Settings.Save();
             MySettingsProperty.Settings.Reload();
+        }
+        
+        [Fact]
+        public void ResourcesAreTheProgramsOwn() {
+            Assert.NotNull(ResourceText.ResourceManagerInstance.GetResourceSet(CultureInfo.InvariantCulture, true, false));
         }
     }
 }
