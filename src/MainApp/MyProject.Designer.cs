@@ -123,8 +123,7 @@ namespace AppHost {
                     catch (global::System.Reflection.TargetInvocationException ex) {
                         global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                         if ((ex.InnerException != null)) {
-                            string Key = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-                            throw new global::System.InvalidOperationException(Key, ex.InnerException);
+                            throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                         }
                         else {
                             throw;

@@ -15,8 +15,7 @@ namespace ResourceAccess {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Applications.Resources", typeof(ResourceText).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Applications.Resources", typeof(ResourceText).Assembly);
                 }
                 return resourceMan;
             }
