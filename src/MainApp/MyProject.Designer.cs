@@ -107,7 +107,7 @@ namespace AppHost {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static T Create__Instance__<T>(T Instance) where T : global::System.Windows.Forms.Form, new() {
-                if (((object)(Instance) == null) || Instance.IsDisposed) {
+                if ((Instance == null) || Instance.IsDisposed) {
                     if ((global::AppHost.ServiceContainer.FormCollection.formBeingCreated != null)) {
                         if (global::AppHost.ServiceContainer.FormCollection.formBeingCreated.ContainsKey(typeof(T))) {
                             throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
@@ -155,7 +155,7 @@ namespace AppHost {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -204,7 +204,7 @@ namespace AppHost {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
@@ -231,7 +231,7 @@ namespace AppHost {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static T Create__Instance__<T>(T instance) where T : new() {
-                if (((object)(instance) == null)) {
+                if ((instance == null)) {
                     return new T();
                 }
                 else {
