@@ -166,7 +166,7 @@ namespace AppHost {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            internal global::System.Type GetFormType() {
+            internal global::System.Type GetObjectType() {
                 return typeof(global::AppHost.ServiceContainer.FormCollection);
             }
             
